@@ -7,7 +7,7 @@ public class Kids : MonoBehaviour {
 	void Start () {
 		
 	}
-	private void onclickButton()
+	public void onclickButton()
 	{
 		// Loads the scene by name, so "KidsMode" must be in the build settings.
 		SceneManager.LoadScene("KidsMode");
