@@ -26,4 +26,9 @@ public class LoadingAdds : MonoBehaviour {
 			interstitial.Show();
 		}	
 	}
+
+	void OnDestroy () {
+		banner.Destroy();
+		interstitial.Destroy();
+	}
 }

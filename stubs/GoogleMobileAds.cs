@@ -14,6 +14,7 @@ namespace GoogleMobileAds.Api {
 		public BannerView(string adUnitId, AdSize size, AdPosition position) { this.position = position; }
 		public void LoadAd(AdRequest request) { }
 		public void Show() { Console.WriteLine("Banner " + position); }
+		public void Destroy() { }
 	}
 	public class InterstitialAd {
 		bool loaded;
@@ -21,5 +22,6 @@ namespace GoogleMobileAds.Api {
 		public void LoadAd(AdRequest request) { loaded = true; }
 		public bool IsLoaded() { return loaded; }
 		public void Show() { Console.WriteLine("Interstitial"); loaded = false; }
+		public void Destroy() { loaded = false; }
 	}
 }
